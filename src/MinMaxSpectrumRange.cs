@@ -1,0 +1,7 @@
+[System.Serializable]
+public class MinMaxSpectrumRange
+{
+	public int min;
+	public int max;
+	public float loudness;
+}
